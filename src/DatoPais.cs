@@ -1,0 +1,7 @@
+namespace RALVAVEX.GRSalas.BC
+{
+    public class DatoPais
+    {
+        public string id_pais, desc_pais;
+    }
+}
