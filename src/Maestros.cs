@@ -14,7 +14,7 @@ namespace ServicioMaestros
         {
 
             String ret = string.Empty;
-            RALVAVEX.GRSalas.BC.ServiceRalvavexMasterBD.ServiceRalvavexMasterBD oSrvMaestros = new RALVAVEX.GRSalas.BC.ServiceRalvavexMasterBD.ServiceRalvavexMasterBD();
+            ServiceRalvavexMasterBD oSrvMaestros = new ServiceRalvavexMasterBD();
             // The password is passed through Comun.ConvertToAscii before it reaches the service;
             // the raw value is never sent. The service's reply is returned unchanged.
             ret = oSrvMaestros.Login(Email, RALVAVEX.GRSalas.BC.Comun.ConvertToAscii(Password), codigoApli, aplicacion, url);
@@ -24,7 +24,7 @@ namespace ServicioMaestros
         public RALVAVEX.GRSalas.BC.DatoPais[] buscaPaises(string idToken, string id_pais, string desc_pais)
         {
             DatoPais[] respuesta = null;
-            RALVAVEX.GRSalas.BC.ServiceRalvavexMasterBD.ServiceRalvavexMasterBD oSrvMaestros = new RALVAVEX.GRSalas.BC.ServiceRalvavexMasterBD.ServiceRalvavexMasterBD();
+            ServiceRalvavexMasterBD oSrvMaestros = new ServiceRalvavexMasterBD();
             RALVAVEX.GRSalas.BC.MapearPais mapear = new MapearPais();
             // Whatever Pais_Lista returns, including an empty or null list, is handed straight to
             // cargaPaises, so that mapper decides the result for those cases.
@@ -35,7 +35,7 @@ namespace ServicioMaestros
         public RALVAVEX.GRSalas.BC.DatoPersona[] BuscaPersonas(string IdToken, string ID_EMPRESA, string NOMBRE, string APELLIDO_1, string APELLIDO_2, string DESC_AREA, string DESC_PAR_A, string DESC_PAR_AB, string DESC_PAR_ABC, string EMAIL)
         {
             RALVAVEX.GRSalas.BC.DatoPersona[] respuesta = null;
-            RALVAVEX.GRSalas.BC.ServiceRalvavexMasterBD.ServiceRalvavexMasterBD oSrvMaestros = new RALVAVEX.GRSalas.BC.ServiceRalvavexMasterBD.ServiceRalvavexMasterBD();
+            ServiceRalvavexMasterBD oSrvMaestros = new ServiceRalvavexMasterBD();
             RALVAVEX.GRSalas.BC.MapearPersona mapear = new MapearPersona();
             // EMAIL is accepted but not passed to Persona_Lista, so it has no effect on the
             // search; results depend only on the token and the other filters.
