@@ -17,7 +17,7 @@ namespace ServicioMaestros
             ServiceRalvavexMasterBD oSrvMaestros = new ServiceRalvavexMasterBD();
             // The password is passed through Comun.ConvertToAscii before it reaches the service;
             // the raw value is never sent. The service's reply is returned unchanged.
-            ret = oSrvMaestros.Login(Email, RALVAVEX.GRSalas.BC.Comun.ConvertToAscii(Password), codigoApli, aplicacion, url);
+            ret = oSrvMaestros.Login(Email, Comun.ConvertToAscii(Password), codigoApli, aplicacion, url);
             return ret;
         }
 
